@@ -14,4 +14,7 @@ Trace.Assert(new TemplateCompilerTXT { TemplatePath = path }.Compile() == "#{a}\
 
 Trace.Assert(new Template("#{X}").Process(new P(), false, true) == "1");
 
-class P { int X => 1; }
+class P
+{
+	int X => 1;
+}

@@ -12,7 +12,7 @@ string path = Path.GetTempFileName();
 File.WriteAllText(path, "#{a}\n");
 Trace.Assert(new TemplateCompilerTXT { TemplatePath = path }.Compile() == "#{a}\n");
 
-Trace.Assert(new Template("#{X}").Process(new P(), false, true) == "1");
+Trace.Assert(new Template("#{X}#{Y.Z}").Process(new P(), false, true) == "1");
 
 class P
 {

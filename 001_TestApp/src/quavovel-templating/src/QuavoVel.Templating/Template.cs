@@ -13,8 +13,8 @@ namespace QuavoVel.Templating
 			{
 				object value = model;
 				foreach (string name in match.Groups[1].Value.Split('.'))
-					value = value.GetType().GetProperty(name, flags).GetValue(value);
-				return value.ToString();
+					value = value?.GetType().GetProperty(name, flags)?.GetValue(value);
+				return value?.ToString();
 			});
 		}
 	}
